@@ -28,6 +28,7 @@ namespace Form_lesson3
 
         private void Form2_FormClosing(object sender, FormClosingEventArgs e)
         {
+            parent.btnSendText.Click -= btnSendText_Click;
             // The main window closes too only while the hide flag is set.
             if (parent.hide) parent.Close();
             e.Cancel = false;
