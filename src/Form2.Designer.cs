@@ -18,7 +18,7 @@ namespace Form_lesson3
         private void InitializeComponent()
         {
             textBox1 = new System.Windows.Forms.TextBox();
-            parrentFormClose = new System.Windows.Forms.Button();
+            parrentFormHide = new System.Windows.Forms.Button();
             parrentFormShow = new System.Windows.Forms.Button();
             SuspendLayout();
             // 
@@ -30,15 +30,15 @@ namespace Form_lesson3
             textBox1.Size = new System.Drawing.Size(260, 189);
             textBox1.TabIndex = 0;
             // 
-            // parrentFormClose
+            // parrentFormHide
             // 
-            parrentFormClose.Location = new System.Drawing.Point(147, 226);
-            parrentFormClose.Name = "parrentFormClose";
-            parrentFormClose.Size = new System.Drawing.Size(124, 23);
-            parrentFormClose.TabIndex = 1;
-            parrentFormClose.Text = "parrentFormHide";
-            parrentFormClose.UseVisualStyleBackColor = true;
-            parrentFormClose.Click += new System.EventHandler(parrentFormClose_Click);
+            parrentFormHide.Location = new System.Drawing.Point(147, 226);
+            parrentFormHide.Name = "parrentFormHide";
+            parrentFormHide.Size = new System.Drawing.Size(124, 23);
+            parrentFormHide.TabIndex = 1;
+            parrentFormHide.Text = "parrentFormHide";
+            parrentFormHide.UseVisualStyleBackColor = true;
+            parrentFormHide.Click += new System.EventHandler(parrentFormHide_Click);
             // 
             // parrentFormShow
             // 
@@ -56,7 +56,7 @@ namespace Form_lesson3
             AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             ClientSize = new System.Drawing.Size(284, 261);
             Controls.Add(parrentFormShow);
-            Controls.Add(parrentFormClose);
+            Controls.Add(parrentFormHide);
             Controls.Add(textBox1);
             Name = "Form2";
             Text = "Form2";
@@ -67,7 +67,7 @@ namespace Form_lesson3
         #endregion
 
         public System.Windows.Forms.TextBox textBox1;
-        private System.Windows.Forms.Button parrentFormClose;
+        private System.Windows.Forms.Button parrentFormHide;
         private System.Windows.Forms.Button parrentFormShow;
     }
 }

@@ -20,7 +20,7 @@ namespace Form_lesson3
             textBox1.Text = parent.textBox1.Text;
         }
 
-        private void parrentFormClose_Click(object sender, EventArgs e)
+        private void parrentFormHide_Click(object sender, EventArgs e)
         {
             parent.Hide();
             parent.hide = true;

@@ -55,7 +55,7 @@ public class FormTests : IDisposable
     [Fact]
     public void HideButtonHidesForm1()
     {
-        Click(OpenForm2(1)[0], "parrentFormClose");
+        Click(OpenForm2(1)[0], "parrentFormHide");
 
         Assert.False(form1.Visible);
         Assert.True(form1.hide);
@@ -65,7 +65,7 @@ public class FormTests : IDisposable
     public void ShowButtonShowsForm1Again()
     {
         Form2 form2 = OpenForm2(1)[0];
-        Click(form2, "parrentFormClose");
+        Click(form2, "parrentFormHide");
 
         Click(form2, "parrentFormShow");
 
@@ -82,7 +82,7 @@ public class FormTests : IDisposable
         Assert.False(form1.IsDisposed);
         Assert.True(form1.Visible);
 
-        Click(forms[1], "parrentFormClose");
+        Click(forms[1], "parrentFormHide");
         forms[1].Close();
         Assert.True(form1.IsDisposed);
     }
